@@ -311,10 +311,8 @@ internal class ImageProvider
         // Wraps the CSS in a style element without escaping. The rules above hold no closing style
         // tag, so the element ends only at the appended one. If text added to cssText ever held
         // that tag, the browser would end the element early and parse the rest as markup.
-        string strStyle = "<style>" + cssText + "</style>";
-
         // Every call builds the same markup from constant text, so a caller may call it once for
         // each page it loads and always get the same result.
-        return strStyle;
+        return "<style>" + cssText + "</style>";
     }
 }
